@@ -42,21 +42,21 @@ namespace MAssist
                 GUILayout.Label("", GUILayout.Height(itemHeight * topOutSideIndex));
             }
             //可见个数处理         
-            int visabeCount = Mathf.CeilToInt(_scrollViewHeight / itemHeight) + 1;
+            int visibleCount = Mathf.CeilToInt(_scrollViewHeight / itemHeight) + 1;
 
-            int botoomOutSideItem = 0;
-            if (visabeCount > itemList.Count - topOutSideIndex)
+            int bottomOutSideItem = 0;
+            if (visibleCount > itemList.Count - topOutSideIndex)
             {
-                visabeCount = itemList.Count - topOutSideIndex;
+                visibleCount = itemList.Count - topOutSideIndex;
             }
             else
             {
-                botoomOutSideItem = itemList.Count - topOutSideIndex - visabeCount;
+                bottomOutSideItem = itemList.Count - topOutSideIndex - visibleCount;
             }
 
             try
             {
-                for (int i = topOutSideIndex; i < topOutSideIndex + visabeCount; i++)
+                for (int i = topOutSideIndex; i < topOutSideIndex + visibleCount; i++)
                 {
                     itemList[i].OnGUI();
                 }
@@ -66,10 +66,10 @@ namespace MAssist
             }
 
 
-            if (botoomOutSideItem > 0)
+            if (bottomOutSideItem > 0)
             {
                 //底部不可见处理  
-                GUILayout.Label("", GUILayout.Height(itemHeight * botoomOutSideItem));
+                GUILayout.Label("", GUILayout.Height(itemHeight * bottomOutSideItem));
             }
         }
     }
